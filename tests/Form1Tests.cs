@@ -78,19 +78,19 @@ public class Form1Tests
 		return xdotool.StandardOutput.ReadToEnd();
 	}
 
-	static Process StartAndClickMenu(int x, int y)
+	static Process StartAndClick(string clicks)
 	{
 		Application.DoEvents(); // lets the forms this process disposed leave the display
 		var exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "WindowsApplication1.exe");
 		var app = Process.Start(new ProcessStartInfo("mono", exe) { UseShellExecute = false });
-		Xdotool($"search --sync --name ^MenuStrip1$ mousemove --window %1 {x} {y} click 1");
+		Xdotool($"search --sync --onlyvisible --name ^MenuStrip1$ {clicks}");
 		return app;
 	}
 
 	[Fact]
 	public void AboutShowsTheMessageBox()
 	{
-		using var app = StartAndClickMenu(84, 12);
+		using var app = StartAndClick("mousemove --window %1 84 12 click 1");
 		try
 		{
 			Assert.NotEqual("", Xdotool("search --sync --name ^OK$").Trim());
@@ -104,8 +104,7 @@ public class Form1Tests
 	[Fact]
 	public void FileExitEndsTheProgram()
 	{
-		using var app = StartAndClickMenu(30, 12);
-		Xdotool("search --name ^MenuStrip1$ mousemove --window %1 62 62 click 1");
+		using var app = StartAndClick("mousemove --window %1 30 12 click 1 sleep 1 mousemove --window %1 62 62 click 1");
 		Assert.True(app.WaitForExit(10000));
 	}
 }
