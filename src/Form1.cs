@@ -8,9 +8,9 @@ namespace WindowsApplication1;
 
 public partial class Form1 : Form
 {
-	private double nn1;
-	private double nn2;
-	private string nn;
+	private double firstOperand;
+	private double secondOperand;
+	private string pendingOperator;
 
 	internal virtual Button Button1
 	{
@@ -620,51 +620,51 @@ public partial class Form1 : Form
 
 	private void Button12_Click(object sender, EventArgs e)
 	{
-		nn1 = Conversion.Val(TextBox1.Text);
+		firstOperand = Conversion.Val(TextBox1.Text);
 		TextBox1.Text = "";
-		nn = "/";
+		pendingOperator = "/";
 	}
 
 	private void Button16_Click(object sender, EventArgs e)
 	{
-		nn2 = Conversion.Val(TextBox1.Text);
-		if (Operators.CompareString(nn, "-", TextCompare: false) == 0)
+		secondOperand = Conversion.Val(TextBox1.Text);
+		if (Operators.CompareString(pendingOperator, "-", TextCompare: false) == 0)
 		{
-			TextBox1.Text = Conversions.ToString(nn1 - nn2);
+			TextBox1.Text = Conversions.ToString(firstOperand - secondOperand);
 		}
-		else if (Operators.CompareString(nn, "+", TextCompare: false) == 0)
+		else if (Operators.CompareString(pendingOperator, "+", TextCompare: false) == 0)
 		{
-			TextBox1.Text = Conversions.ToString(nn1 + nn2);
+			TextBox1.Text = Conversions.ToString(firstOperand + secondOperand);
 		}
-		else if (Operators.CompareString(nn, "*", TextCompare: false) == 0)
+		else if (Operators.CompareString(pendingOperator, "*", TextCompare: false) == 0)
 		{
-			TextBox1.Text = Conversions.ToString(nn1 * nn2);
+			TextBox1.Text = Conversions.ToString(firstOperand * secondOperand);
 		}
-		else if (Operators.CompareString(nn, "/", TextCompare: false) == 0)
+		else if (Operators.CompareString(pendingOperator, "/", TextCompare: false) == 0)
 		{
-			TextBox1.Text = Conversions.ToString(nn1 / nn2);
+			TextBox1.Text = Conversions.ToString(firstOperand / secondOperand);
 		}
 	}
 
 	private void Button13_Click(object sender, EventArgs e)
 	{
-		nn1 = Conversion.Val(TextBox1.Text);
+		firstOperand = Conversion.Val(TextBox1.Text);
 		TextBox1.Text = "";
-		nn = "*";
+		pendingOperator = "*";
 	}
 
 	private void Button14_Click(object sender, EventArgs e)
 	{
-		nn1 = Conversion.Val(TextBox1.Text);
+		firstOperand = Conversion.Val(TextBox1.Text);
 		TextBox1.Text = "";
-		nn = "-";
+		pendingOperator = "-";
 	}
 
 	private void Button15_Click(object sender, EventArgs e)
 	{
-		nn1 = Conversion.Val(TextBox1.Text);
+		firstOperand = Conversion.Val(TextBox1.Text);
 		TextBox1.Text = "";
-		nn = "+";
+		pendingOperator = "+";
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.NoOptimization)]
@@ -676,9 +676,9 @@ public partial class Form1 : Form
 	private void Button17_Click(object sender, EventArgs e)
 	{
 		TextBox1.Text = "";
-		nn = null;
-		nn1 = 0.0;
-		nn2 = 0.0;
+		pendingOperator = null;
+		firstOperand = 0.0;
+		secondOperand = 0.0;
 	}
 
 	private void Form1_Load(object sender, EventArgs e)
