@@ -23,15 +23,14 @@ public partial class Form1 : Form
 		[System.Diagnostics.DebuggerNonUserCode]
 		set
 		{
-			EventHandler value2 = Button1_Click;
 			if (_Button1 != null)
 			{
-				_Button1.Click -= value2;
+				_Button1.Click -= Button1_Click;
 			}
 			_Button1 = value;
 			if (_Button1 != null)
 			{
-				_Button1.Click += value2;
+				_Button1.Click += Button1_Click;
 			}
 		}
 	}
@@ -47,15 +46,14 @@ public partial class Form1 : Form
 		[System.Diagnostics.DebuggerNonUserCode]
 		set
 		{
-			EventHandler value2 = Button2_Click;
 			if (_Button2 != null)
 			{
-				_Button2.Click -= value2;
+				_Button2.Click -= Button2_Click;
 			}
 			_Button2 = value;
 			if (_Button2 != null)
 			{
-				_Button2.Click += value2;
+				_Button2.Click += Button2_Click;
 			}
 		}
 	}
@@ -71,15 +69,14 @@ public partial class Form1 : Form
 		[System.Diagnostics.DebuggerNonUserCode]
 		set
 		{
-			EventHandler value2 = Button3_Click;
 			if (_Button3 != null)
 			{
-				_Button3.Click -= value2;
+				_Button3.Click -= Button3_Click;
 			}
 			_Button3 = value;
 			if (_Button3 != null)
 			{
-				_Button3.Click += value2;
+				_Button3.Click += Button3_Click;
 			}
 		}
 	}
@@ -110,15 +107,14 @@ public partial class Form1 : Form
 		[System.Diagnostics.DebuggerNonUserCode]
 		set
 		{
-			EventHandler value2 = Button4_Click;
 			if (_Button4 != null)
 			{
-				_Button4.Click -= value2;
+				_Button4.Click -= Button4_Click;
 			}
 			_Button4 = value;
 			if (_Button4 != null)
 			{
-				_Button4.Click += value2;
+				_Button4.Click += Button4_Click;
 			}
 		}
 	}
@@ -134,15 +130,14 @@ public partial class Form1 : Form
 		[System.Diagnostics.DebuggerNonUserCode]
 		set
 		{
-			EventHandler value2 = Button5_Click;
 			if (_Button5 != null)
 			{
-				_Button5.Click -= value2;
+				_Button5.Click -= Button5_Click;
 			}
 			_Button5 = value;
 			if (_Button5 != null)
 			{
-				_Button5.Click += value2;
+				_Button5.Click += Button5_Click;
 			}
 		}
 	}
@@ -158,15 +153,14 @@ public partial class Form1 : Form
 		[System.Diagnostics.DebuggerNonUserCode]
 		set
 		{
-			EventHandler value2 = Button6_Click;
 			if (_Button6 != null)
 			{
-				_Button6.Click -= value2;
+				_Button6.Click -= Button6_Click;
 			}
 			_Button6 = value;
 			if (_Button6 != null)
 			{
-				_Button6.Click += value2;
+				_Button6.Click += Button6_Click;
 			}
 		}
 	}
@@ -182,15 +176,14 @@ public partial class Form1 : Form
 		[System.Diagnostics.DebuggerNonUserCode]
 		set
 		{
-			EventHandler value2 = Button7_Click;
 			if (_Button7 != null)
 			{
-				_Button7.Click -= value2;
+				_Button7.Click -= Button7_Click;
 			}
 			_Button7 = value;
 			if (_Button7 != null)
 			{
-				_Button7.Click += value2;
+				_Button7.Click += Button7_Click;
 			}
 		}
 	}
@@ -206,15 +199,14 @@ public partial class Form1 : Form
 		[System.Diagnostics.DebuggerNonUserCode]
 		set
 		{
-			EventHandler value2 = Button8_Click;
 			if (_Button8 != null)
 			{
-				_Button8.Click -= value2;
+				_Button8.Click -= Button8_Click;
 			}
 			_Button8 = value;
 			if (_Button8 != null)
 			{
-				_Button8.Click += value2;
+				_Button8.Click += Button8_Click;
 			}
 		}
 	}
@@ -230,15 +222,14 @@ public partial class Form1 : Form
 		[System.Diagnostics.DebuggerNonUserCode]
 		set
 		{
-			EventHandler value2 = Button9_Click;
 			if (_Button9 != null)
 			{
-				_Button9.Click -= value2;
+				_Button9.Click -= Button9_Click;
 			}
 			_Button9 = value;
 			if (_Button9 != null)
 			{
-				_Button9.Click += value2;
+				_Button9.Click += Button9_Click;
 			}
 		}
 	}
@@ -254,15 +245,14 @@ public partial class Form1 : Form
 		[System.Diagnostics.DebuggerNonUserCode]
 		set
 		{
-			EventHandler value2 = Button10_Click;
 			if (_Button10 != null)
 			{
-				_Button10.Click -= value2;
+				_Button10.Click -= Button10_Click;
 			}
 			_Button10 = value;
 			if (_Button10 != null)
 			{
-				_Button10.Click += value2;
+				_Button10.Click += Button10_Click;
 			}
 		}
 	}
@@ -278,15 +268,14 @@ public partial class Form1 : Form
 		[System.Diagnostics.DebuggerNonUserCode]
 		set
 		{
-			EventHandler value2 = Button11_Click;
 			if (_Button11 != null)
 			{
-				_Button11.Click -= value2;
+				_Button11.Click -= Button11_Click;
 			}
 			_Button11 = value;
 			if (_Button11 != null)
 			{
-				_Button11.Click += value2;
+				_Button11.Click += Button11_Click;
 			}
 		}
 	}
@@ -302,15 +291,14 @@ public partial class Form1 : Form
 		[System.Diagnostics.DebuggerNonUserCode]
 		set
 		{
-			EventHandler value2 = Button12_Click;
 			if (_Button12 != null)
 			{
-				_Button12.Click -= value2;
+				_Button12.Click -= Button12_Click;
 			}
 			_Button12 = value;
 			if (_Button12 != null)
 			{
-				_Button12.Click += value2;
+				_Button12.Click += Button12_Click;
 			}
 		}
 	}
@@ -326,15 +314,14 @@ public partial class Form1 : Form
 		[System.Diagnostics.DebuggerNonUserCode]
 		set
 		{
-			EventHandler value2 = Button13_Click;
 			if (_Button13 != null)
 			{
-				_Button13.Click -= value2;
+				_Button13.Click -= Button13_Click;
 			}
 			_Button13 = value;
 			if (_Button13 != null)
 			{
-				_Button13.Click += value2;
+				_Button13.Click += Button13_Click;
 			}
 		}
 	}
@@ -350,15 +337,14 @@ public partial class Form1 : Form
 		[System.Diagnostics.DebuggerNonUserCode]
 		set
 		{
-			EventHandler value2 = Button14_Click;
 			if (_Button14 != null)
 			{
-				_Button14.Click -= value2;
+				_Button14.Click -= Button14_Click;
 			}
 			_Button14 = value;
 			if (_Button14 != null)
 			{
-				_Button14.Click += value2;
+				_Button14.Click += Button14_Click;
 			}
 		}
 	}
@@ -374,15 +360,14 @@ public partial class Form1 : Form
 		[System.Diagnostics.DebuggerNonUserCode]
 		set
 		{
-			EventHandler value2 = Button15_Click;
 			if (_Button15 != null)
 			{
-				_Button15.Click -= value2;
+				_Button15.Click -= Button15_Click;
 			}
 			_Button15 = value;
 			if (_Button15 != null)
 			{
-				_Button15.Click += value2;
+				_Button15.Click += Button15_Click;
 			}
 		}
 	}
@@ -398,15 +383,14 @@ public partial class Form1 : Form
 		[System.Diagnostics.DebuggerNonUserCode]
 		set
 		{
-			EventHandler value2 = Button16_Click;
 			if (_Button16 != null)
 			{
-				_Button16.Click -= value2;
+				_Button16.Click -= Button16_Click;
 			}
 			_Button16 = value;
 			if (_Button16 != null)
 			{
-				_Button16.Click += value2;
+				_Button16.Click += Button16_Click;
 			}
 		}
 	}
@@ -452,15 +436,14 @@ public partial class Form1 : Form
 		[System.Diagnostics.DebuggerNonUserCode]
 		set
 		{
-			EventHandler value2 = CopyToolStripMenuItem_Click;
 			if (_CopyToolStripMenuItem != null)
 			{
-				_CopyToolStripMenuItem.Click -= value2;
+				_CopyToolStripMenuItem.Click -= CopyToolStripMenuItem_Click;
 			}
 			_CopyToolStripMenuItem = value;
 			if (_CopyToolStripMenuItem != null)
 			{
-				_CopyToolStripMenuItem.Click += value2;
+				_CopyToolStripMenuItem.Click += CopyToolStripMenuItem_Click;
 			}
 		}
 	}
@@ -476,15 +459,14 @@ public partial class Form1 : Form
 		[System.Diagnostics.DebuggerNonUserCode]
 		set
 		{
-			EventHandler value2 = ExitToolStripMenuItem_Click;
 			if (_ExitToolStripMenuItem != null)
 			{
-				_ExitToolStripMenuItem.Click -= value2;
+				_ExitToolStripMenuItem.Click -= ExitToolStripMenuItem_Click;
 			}
 			_ExitToolStripMenuItem = value;
 			if (_ExitToolStripMenuItem != null)
 			{
-				_ExitToolStripMenuItem.Click += value2;
+				_ExitToolStripMenuItem.Click += ExitToolStripMenuItem_Click;
 			}
 		}
 	}
@@ -500,15 +482,14 @@ public partial class Form1 : Form
 		[System.Diagnostics.DebuggerNonUserCode]
 		set
 		{
-			EventHandler value2 = AboutToolStripMenuItem_Click;
 			if (_AboutToolStripMenuItem != null)
 			{
-				_AboutToolStripMenuItem.Click -= value2;
+				_AboutToolStripMenuItem.Click -= AboutToolStripMenuItem_Click;
 			}
 			_AboutToolStripMenuItem = value;
 			if (_AboutToolStripMenuItem != null)
 			{
-				_AboutToolStripMenuItem.Click += value2;
+				_AboutToolStripMenuItem.Click += AboutToolStripMenuItem_Click;
 			}
 		}
 	}
@@ -524,15 +505,14 @@ public partial class Form1 : Form
 		[System.Diagnostics.DebuggerNonUserCode]
 		set
 		{
-			EventHandler value2 = Button17_Click;
 			if (_Button17 != null)
 			{
-				_Button17.Click -= value2;
+				_Button17.Click -= Button17_Click;
 			}
 			_Button17 = value;
 			if (_Button17 != null)
 			{
-				_Button17.Click += value2;
+				_Button17.Click += Button17_Click;
 			}
 		}
 	}
