@@ -94,8 +94,7 @@ public partial class Form1 : Form
 	[System.Diagnostics.DebuggerNonUserCode]
 	private static void __ENCAddToList(object value)
 	{
-		global::System.Collections.Generic.List<global::System.WeakReference> list = __ENCList;
-		lock (list)
+		lock (__ENCList)
 		{
 			if (__ENCList.Count == __ENCList.Capacity)
 			{
@@ -106,7 +105,7 @@ public partial class Form1 : Form
 					global::System.WeakReference weakReference = __ENCList[i];
 					if (weakReference.IsAlive)
 					{
-						if (i != checked(num))
+						if (i != num)
 						{
 							__ENCList[num] = __ENCList[i];
 						}
