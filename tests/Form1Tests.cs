@@ -1,7 +1,9 @@
 using System;
 using System.Diagnostics;
+using System.Drawing;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -9,6 +11,14 @@ namespace WindowsApplication1;
 
 public class Form1Tests
 {
+	// Xvfb here can drop a connection that reaches it together with another one's hang-up, as the first
+	// form's does right after GDI+ closes its display probe. So start GDI+ first and give Xvfb a moment.
+	static Form1Tests()
+	{
+		new Bitmap(1, 1).Dispose();
+		Thread.Sleep(500);
+	}
+
 	static Form1 Open()
 	{
 		var form = new Form1();
